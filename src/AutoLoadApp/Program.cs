@@ -13,7 +13,7 @@ namespace AutoLoadApp
             Process.Start(@"C:\Users\dorlenex\Documents\GitHub\ToolsRep\SteamSetup.exe");
 
             // Third process
-            Process.Start(@"GitHub\ToolsRep\winrar-x64-701ru.exe");
+            Process.Start(@"C:\Users\dorlenex\Documents\GitHub\ToolsRep\winrar-x64-701ru.exe");
         }
     }
 }
